@@ -36,6 +36,53 @@ public class UserDictFormRef : System.Windows.Forms.Form
 
 	private System.Windows.Forms.PictureBox pictureBox2;
 
+	public unsafe UserDictFormRef(UserDictionaryForm* form_class)
+	{
+		this.form_class = form_class;
+		InitializeComponent();
+	}
+
+	public bool HiztegianSartuClicked => hiztegian_sartu_clicked;
+
+	public string Lema => text_lema.Text;
+
+	public string Kategoria => combo_kategoria.Text;
+
+	public bool RGogorra => check_r_gogorra.Checked;
+
+	public bool AItsatsia => check_a_itsatsia.Checked;
+
+	public bool LekuIzena => check_leku_izena.Checked;
+
+	private void InitializeComponent()
+	{
+		components = new System.ComponentModel.Container();
+		resources = new System.ComponentModel.ComponentResourceManager(typeof(UserDictFormRef));
+		label1 = new System.Windows.Forms.Label { Text = "Lema:", Location = new System.Drawing.Point(12, 15), AutoSize = true };
+		text_lema = new System.Windows.Forms.TextBox { Location = new System.Drawing.Point(90, 12), Width = 180 };
+		label2 = new System.Windows.Forms.Label { Text = "Kategoria:", Location = new System.Drawing.Point(12, 45), AutoSize = true };
+		combo_kategoria = new System.Windows.Forms.ComboBox { DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList, Location = new System.Drawing.Point(90, 42), Width = 180 };
+		combo_kategoria.Items.AddRange(new object[] { "Izena", "Izenondoa", "Aditza", "Adberbioa", "Izen berezia" });
+		label3 = new System.Windows.Forms.Label { Text = "Aukerak:", Location = new System.Drawing.Point(12, 80), AutoSize = true };
+		check_r_gogorra = new System.Windows.Forms.CheckBox { Text = "R gogorra", Location = new System.Drawing.Point(20, 100), AutoSize = true };
+		check_a_itsatsia = new System.Windows.Forms.CheckBox { Text = "A itsatsia", Location = new System.Drawing.Point(20, 125), AutoSize = true };
+		check_leku_izena = new System.Windows.Forms.CheckBox { Text = "Leku izena", Location = new System.Drawing.Point(20, 150), AutoSize = true };
+		text_azalpena = new System.Windows.Forms.RichTextBox { ReadOnly = true, Location = new System.Drawing.Point(130, 80), Size = new System.Drawing.Size(180, 95), Text = "R gogorra: azken r-a bikoizten da (hur, hurra). A itsatsia: azken a-a hitzarena da (alaba). Leku izena: toki baten izena da (Bilbo)." };
+		pictureBox1 = new System.Windows.Forms.PictureBox { Image = (System.Drawing.Image)resources.GetObject("pictureBox1.Image"), Location = new System.Drawing.Point(280, 12), Size = new System.Drawing.Size(30, 30) };
+		pictureBox2 = new System.Windows.Forms.PictureBox { Image = (System.Drawing.Image)resources.GetObject("pictureBox2.Image"), Location = new System.Drawing.Point(280, 42), Size = new System.Drawing.Size(30, 30) };
+		button_hiztegian_sartu = new System.Windows.Forms.Button { Text = "Hiztegian sartu", Location = new System.Drawing.Point(190, 185), Size = new System.Drawing.Size(120, 25) };
+		button_hiztegian_sartu.Click += button_hiztegian_sartu_Click;
+		Text = "Hiztegiari hitza gehitu";
+		ClientSize = new System.Drawing.Size(325, 222);
+		Controls.AddRange(new System.Windows.Forms.Control[] { label1, text_lema, label2, combo_kategoria, label3, check_r_gogorra, check_a_itsatsia, check_leku_izena, text_azalpena, pictureBox1, pictureBox2, button_hiztegian_sartu });
+	}
+
+	private void button_hiztegian_sartu_Click(object sender, EventArgs e)
+	{
+		hiztegian_sartu_clicked = true;
+		Close();
+	}
+
 	private void DisposeComponents()
 	{
 		System.ComponentModel.Container container = components;
