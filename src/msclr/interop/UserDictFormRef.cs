@@ -85,10 +85,9 @@ public class UserDictFormRef : System.Windows.Forms.Form
 
 	private void DisposeComponents()
 	{
-		System.ComponentModel.Container container = components;
-		if (container != null)
+		if (components != null)
 		{
-			((IDisposable)container).Dispose();
+			components.Dispose();
 		}
 	}
 
